@@ -70,7 +70,7 @@ namespace rensavio
         ///Dispose 的 Shadow 方法
         ///</summary>
         [ShadowingAttribute("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public virtual void Dispose(bool disposing)
         {
             Type[] paramTypes = new Type[1];
             object[] paramValues = new object[1];

@@ -48,7 +48,7 @@ namespace rensavio
         }
 
         [Shadowing("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public virtual void Dispose(bool disposing)
         {
             Type[] parameterTypes = new Type[]
             {

@@ -77,7 +77,7 @@ namespace rensavio
             		Object[] inputValues = { disposing };
             		// Goes through the base accessor's PrivateObject so the call reaches the
             		// wrapped form.
-            		base.PrivateObject.Invoke("Dispose", inputTypes, inputValues);
+            		m_privateObject.Invoke("Dispose", inputTypes, inputValues);
             	}
 
             	/// <summary>

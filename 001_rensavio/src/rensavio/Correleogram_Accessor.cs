@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
-using Tools.Geometry;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using rensavio;
 namespace rensavio
@@ -82,7 +81,7 @@ namespace rensavio
             		Object[] inputValues = { disposing };
             		// Goes through base.PrivateObject, the object held by the base accessor, so
             		// the call reaches the target form itself.
-            		base.PrivateObject.Invoke("Dispose", inputTypes, inputValues);
+            		m_privateObject.Invoke("Dispose", inputTypes, inputValues);
             	}
 
             	/// <summary>

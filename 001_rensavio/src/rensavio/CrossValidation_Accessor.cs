@@ -130,7 +130,7 @@ namespace rensavio
         }
 
         [Shadowing("Dispose@1")]
-        public override void Dispose(bool disposing)
+        public virtual void Dispose(bool disposing)
         {
             // Picks the protected Dispose(bool) overload by its signature. The disposing value is
             // passed through unchanged.

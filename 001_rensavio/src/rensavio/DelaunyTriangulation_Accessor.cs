@@ -78,7 +78,7 @@ namespace rensavio
             		Object[] inputValues = { Vertex };
             		// Exceptions thrown inside Triangulate reach the test wrapped by the
             		// reflection call, not in their original form.
-            		Object ret = base.PrivateObject.Invoke("Triangulate", inputTypes, inputValues);
+            		Object ret = m_privateObject.Invoke("Triangulate", inputTypes, inputValues);
             		// The cast fails if Triangulate's return type changes to anything other than
             		// List<Triangle>.
             		return ((List<Triangle>)(ret));
@@ -93,7 +93,7 @@ namespace rensavio
             		// finds no method.
             		Type[] inputTypes = { typeof(Point), typeof(Point), typeof(Point), typeof(Point) };
             		Object[] inputValues = { p, p1, p2, p3 };
-            		Object ret = base.PrivateObject.Invoke("InCircle", inputTypes, inputValues);
+            		Object ret = m_privateObject.Invoke("InCircle", inputTypes, inputValues);
             		return ((bool)(ret));
             	}
             #endregion

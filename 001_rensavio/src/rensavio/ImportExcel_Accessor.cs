@@ -76,7 +76,7 @@ namespace rensavio
             		Object[] inputValues = { file, tabData };
             		// Errors from reading the file reach the test wrapped by the reflection call,
             		// so assertions on the exception type must unwrap it.
-            		Object ret = base.PrivateObject.Invoke("Import", inputTypes, inputValues);
+            		Object ret = m_privateObject.Invoke("Import", inputTypes, inputValues);
             		// The cast fails if Import's return type changes from DataTable.
             		return ((DataTable)(ret));
             	}

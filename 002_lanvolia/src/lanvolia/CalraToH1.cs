@@ -15,18 +15,17 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 
-using lanvolia.Auxiliar_Forms;
-using lanvolia.Properties;
+using rensavio.Auxiliar_Forms;
 using System.IO;
-using lanvolia;
+using rensavio;
 
-namespace lanvolia
+namespace rensavio
 {
     /// <summary>
     /// Main form; every computation starts from the grids held in the tabs of tcData, so the tab
     /// order set in InitializeComponent is part of its contract.
     /// </summary>
-    public class CalraToH1 : BaseWindow
+    public partial class CalraToH1 : BaseWindow
     {
         private MenuStrip menuStrip1;
         private ToolStripMenuItem aboutMeToolStripMenuItem;
@@ -566,7 +565,7 @@ namespace lanvolia
                 distance[i] = i;
                
             } 
-            Auxiliar_Forms.InverseDistanceMean im = new lanvolia.Auxiliar_Forms.InverseDistanceMean(distance, weightedDistance);
+            Auxiliar_Forms.InverseDistanceMean im = new rensavio.Auxiliar_Forms.InverseDistanceMean(distance, weightedDistance);
             im.Show();
         }
 
@@ -1472,7 +1471,7 @@ namespace lanvolia
         {
            double[,] matrix = PointEstimation.PolygonMethod(SparceMatrix(), SparceMatrix());
 
-        CumulativeDistribution cumulative = new lanvolia.Auxiliar_Forms.CumulativeDistribution(matrix);
+        CumulativeDistribution cumulative = new rensavio.Auxiliar_Forms.CumulativeDistribution(matrix);
         cumulative.Show();
         }
 
@@ -1480,7 +1479,7 @@ namespace lanvolia
         {
             double[,] matrix = PointEstimation.TrianglulationMethod(
                SparceMatrix(), SparceMatrix());
-            CumulativeDistribution cumulative = new lanvolia.Auxiliar_Forms.CumulativeDistribution(matrix);
+            CumulativeDistribution cumulative = new rensavio.Auxiliar_Forms.CumulativeDistribution(matrix);
             cumulative.Show();
         }
 
@@ -1497,7 +1496,7 @@ namespace lanvolia
         {
             double[,] matrix = PointEstimation.OrdinaryKrigingUsingSearchCriteria(50,
                 SparceMatrix(), SparceMatrix());
-            CumulativeDistribution cumulative = new lanvolia.Auxiliar_Forms.CumulativeDistribution(matrix);
+            CumulativeDistribution cumulative = new rensavio.Auxiliar_Forms.CumulativeDistribution(matrix);
             cumulative.Show();
         }
 

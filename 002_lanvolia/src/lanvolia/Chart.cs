@@ -10,7 +10,7 @@
 using System;
 using System.Linq;
 
-namespace lanvolia
+namespace rensavio
 {
     class Chart
     {

@@ -11,7 +11,7 @@
 using System;
 using System.Linq;
 
-namespace lanvolia
+namespace rensavio
 {
     /// <summary>
     /// Holds no fields; every method reads only its arguments, so one instance can serve any number

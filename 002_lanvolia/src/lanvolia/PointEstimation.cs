@@ -15,8 +15,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Extreme.Mathematics;
 using Triangulator.Geometry;
+using PointxyV = rensavio.CalraToH1.PointxyV;
 
-namespace lanvolia
+namespace rensavio
 {
     /// <summary>
     /// Grids are indexed [row, column]. A cell holding double.NaN is missing and any other value is

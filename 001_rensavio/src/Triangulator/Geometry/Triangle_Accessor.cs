@@ -1,5 +1,4 @@
 using System;
-using Tools.Geometry;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Triangulator.Geometry;
 namespace Triangulator.Geometry

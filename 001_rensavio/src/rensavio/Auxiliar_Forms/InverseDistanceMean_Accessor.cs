@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Tools.Geometry;
-using Tools.Input_and_Output;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using rensavio;
 namespace rensavio.Auxiliar_Forms
@@ -79,7 +77,7 @@ namespace rensavio.Auxiliar_Forms
             		Object[] inputValues = { disposing };
             		// Called through the base accessor's PrivateObject so it reaches the wrapped
             		// form.
-            		base.PrivateObject.Invoke("Dispose", inputTypes, inputValues);
+            		m_privateObject.Invoke("Dispose", inputTypes, inputValues);
             	}
 
             	/// <summary>
