@@ -1,8 +1,15 @@
 /*
- * The sample workbook and the grids the program builds from it, shared by the tests.
+ * The sample workbook and the grids the program builds from it, shared by the tests. Windows
+ * Forms under Mono wants one window at a time, so the tests run one after another.
  */
 using System;
+using System.Data;
 using System.IO;
+using System.Linq;
+using rensavio;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Calrato.Tests
 {
@@ -12,5 +19,22 @@ namespace Calrato.Tests
         /// data/sample.xls, copied beside the tests.
         /// </summary>
         public static readonly string Workbook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.xls");
+
+        /// <summary>
+        /// A sheet's cells row by row, as the main window flattens a tab (ConvertTableToVector).
+        /// </summary>
+        public static double[] Sheet(string name)
+        {
+            DataTable table = new ImportExcel().Import(Workbook, name);
+            return table.Rows.Cast<DataRow>().SelectMany(row => row.ItemArray.Select(cell => Convert.ToDouble(cell.ToString()))).ToArray();
+        }
+
+        /// <summary>
+        /// The 400 × 500 sparse grid of a variable (R or S), as the main window's SparceMatrix builds it.
+        /// </summary>
+        public static double[,] SparseGrid(string variable)
+        {
+            return new Chart().CreateSparceMatrix(Sheet(variable), Sheet("X"), Sheet("Y"));
+        }
     }
 }
