@@ -531,10 +531,7 @@ namespace rensavio
             int toleranceDistance = 55;
 
 
-            // GetPointList takes (tolerance, i, j, matrix), so this call passes 50 as the
-            // tolerance, 55 as i and 92 as j. It collects the non-NaN cells in the 50×50 window
-            // running from (30, 67) to (79, 116), clipped to the table.
-            List<PointxyV> points = GetPointList(distancePointX, toleranceDistance, distancePointY, GetTable());
+            List<PointxyV> points = GetPointList(toleranceDistance, distancePointX, distancePointY, GetTable());
             double[] distance = new double[steps];
             double[] weightedDistance = new double[ steps ];
             double value;
