@@ -48,7 +48,8 @@ namespace rensavio
             /// </summary>
             public void UpdateDistance(int i, int j)
             {
-                distance = Math.Sqrt(Math.Pow(this.i - i, 2) + Math.Pow(this.j - j, 2));
+                double rows = this.i - i, columns = this.j - j;
+                distance = Math.Sqrt(rows * rows + columns * columns);
             }
         }
     }
