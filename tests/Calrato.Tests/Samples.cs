@@ -3,6 +3,7 @@
  * Forms under Mono wants one window at a time, so the tests run one after another.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -27,6 +28,17 @@ namespace Calrato.Tests
         {
             DataTable table = new ImportExcel().Import(Workbook, name);
             return table.Rows.Cast<DataRow>().SelectMany(row => row.ItemArray.Select(cell => Convert.ToDouble(cell.ToString()))).ToArray();
+        }
+
+        /// <summary>
+        /// The (row, column) of every measured cell of a grid, row by row.
+        /// </summary>
+        public static IEnumerable<Tuple<int, int>> Measured(double[,] grid)
+        {
+            for (int i = 0; i < grid.GetLength(0); i++)
+                for (int j = 0; j < grid.GetLength(1); j++)
+                    if (!double.IsNaN(grid[i, j]))
+                        yield return Tuple.Create(i, j);
         }
 
         /// <summary>
