@@ -577,8 +577,6 @@ namespace rensavio
         {
             int m = i * size;
             int n = j * size;
-            if (i > 0 && i * size + size > mean.GetLength(0)) m += i * size + size - mean.GetLength(0);
-            if (j > 0 && j * size + size > mean.GetLength(1)) n += j * size + size - mean.GetLength(1);
             int k = 0;
             for (int x = 0; x < size; x++)
             {
