@@ -40,6 +40,12 @@ namespace Calrato.Tests
         }
 
         [Fact]
+        public void ALongFlatTriangleOnTheHullIsKept()
+        {
+            Assert.Single(new DelaunyTriangulation().Triangulate(Points(0, 0, 0, 499, 1, 250)));
+        }
+
+        [Fact]
         public void FewerThanThreeOrCollinearPointsGiveNoTriangles()
         {
             DelaunyTriangulation triangulation = new DelaunyTriangulation();

@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Numerics;
 using Triangulator.Geometry;
 
 namespace rensavio
@@ -26,16 +27,19 @@ namespace rensavio
             if (n < 3)
                 return triangles;
 
-            // The helper triangle's corners sit at indexes n, n + 1 and n + 2 of a working copy;
-            // whole-number coordinates keep the circle test exact for grid cells.
+            // The helper triangle's corners sit at indexes n, n + 1 and n + 2 of a working copy,
+            // at whole-number coordinates. Whole-number points spread over size have circumradius
+            // at most √2·size³, so helpers 3·size³ away lie outside every Delaunay circle and
+            // cannot displace a long flat triangle on the hull.
             double minX = Vertex.Min(p => p.X), maxX = Vertex.Max(p => p.X);
             double minY = Vertex.Min(p => p.Y), maxY = Vertex.Max(p => p.Y);
             double size = Math.Ceiling(Math.Max(maxX - minX, maxY - minY)) + 1;
+            double far = 3 * size * size * size + size;
             double midX = Math.Floor((minX + maxX) / 2), midY = Math.Floor((minY + maxY) / 2);
             List<Point> points = new List<Point>(Vertex);
-            points.Add(new Point(midX - 20 * size, midY - size));
-            points.Add(new Point(midX, midY + 20 * size));
-            points.Add(new Point(midX + 20 * size, midY - size));
+            points.Add(new Point(midX - 3 * far, midY - far));
+            points.Add(new Point(midX, midY + 3 * far));
+            points.Add(new Point(midX + 3 * far, midY - far));
             triangles.Add(new Triangle(n, n + 1, n + 2));
 
             for (int k = 0; k < n; k++)
@@ -65,18 +69,30 @@ namespace rensavio
 
         /// <summary>
         /// Whether p lies strictly inside the circle through p1, p2 and p3, whatever their turning
-        /// order; a point on the circle is not inside.
+        /// order; a point on the circle is not inside. Exact for whole-number coordinates: in
+        /// doubles while the offsets stay below 4096, otherwise (helper corners) in BigInteger.
         /// </summary>
         private bool InCircle(Point p, Point p1, Point p2, Point p3)
         {
             double ax = p1.X - p.X, ay = p1.Y - p.Y;
             double bx = p2.X - p.X, by = p2.Y - p.Y;
             double cx = p3.X - p.X, cy = p3.Y - p.Y;
+            double largest = Math.Max(Math.Max(Math.Abs(ax), Math.Abs(ay)), Math.Max(Math.Max(Math.Abs(bx), Math.Abs(by)), Math.Max(Math.Abs(cx), Math.Abs(cy))));
+
+            if (largest >= 4096 && new[] { ax, ay, bx, by, cx, cy }.All(v => v == Math.Floor(v)))
+            {
+                BigInteger Ax = new BigInteger(ax), Ay = new BigInteger(ay), Bx = new BigInteger(bx);
+                BigInteger By = new BigInteger(by), Cx = new BigInteger(cx), Cy = new BigInteger(cy);
+                int exact = ((Ax * Ax + Ay * Ay) * (Bx * Cy - Cx * By) - (Bx * Bx + By * By) * (Ax * Cy - Cx * Ay)
+                    + (Cx * Cx + Cy * Cy) * (Ax * By - Bx * Ay)).Sign;
+                int turn = ((Bx - Ax) * (Cy - Ay) - (By - Ay) * (Cx - Ax)).Sign;
+                return turn > 0 ? exact > 0 : exact < 0;
+            }
 
             double determinant = (ax * ax + ay * ay) * (bx * cy - cx * by)
                 - (bx * bx + by * by) * (ax * cy - cx * ay)
                 + (cx * cx + cy * cy) * (ax * by - bx * ay);
-            double orientation = (p2.X - p1.X) * (p3.Y - p1.Y) - (p2.Y - p1.Y) * (p3.X - p1.X);
+            double orientation = (bx - ax) * (cy - ay) - (by - ay) * (cx - ax);
 
             return orientation > 0 ? determinant > 0 : determinant < 0;
         }
