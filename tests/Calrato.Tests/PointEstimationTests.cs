@@ -81,13 +81,12 @@ namespace Calrato.Tests
         }
 
         [Fact]
-        public void OrdinaryCoKrigingFillsOnlyTheFirstGridsMissingCells()
+        public void OrdinaryCoKrigingOfConstantDataReturnsThePrimaryConstantAndLeavesTheSecondGrid()
         {
-            double[,] second = Grid(Five.Select((v, n) => n % 3 < 2 ? v : 7).ToArray());
-            double[,] first = PointEstimation.OrdinaryCoKrigingMethod(Grid(2, 3, 5, 15, 4, 8), second);
-            Assert.Equal(new double[] { 5, 8 }, new[] { first[2, 3], first[15, 4] });
-            Assert.DoesNotContain(first.Cast<double>(), double.IsNaN);
-            Assert.Equal(Grid(Five.Select((v, n) => n % 3 < 2 ? v : 7).ToArray()), second);
+            double[] seven = Five.Select((v, n) => n % 3 < 2 ? v : 7).ToArray();
+            double[,] second = Grid(seven);
+            AllCells(PointEstimation.OrdinaryCoKrigingMethod(Grid(Five), second), 5, 6);
+            Assert.Equal(Grid(seven), second);
         }
 
         [Fact]

@@ -208,7 +208,7 @@ namespace rensavio
                 result += vectorData2[k].V * result2[vectorData1.Count + k];
             }
 
-            return result + result2[result2.Length - 2];
+            return result;
         }
 
         /// <summary>
