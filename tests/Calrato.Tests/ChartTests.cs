@@ -84,6 +84,15 @@ namespace Calrato.Tests
         }
 
         [Fact]
+        public void SparseMatrixPutsOneDecimalCoordinatesInTheirOwnCellsWhereTheScaledOffsetFallsJustShort()
+        {
+            // 10 × (2.3 - 2.0) is 2.9999999999999982 in doubles: the sample belongs in cell 3, not 2.
+            double[] coordinates = { 2.0, 2.2, 2.3 };
+            double[,] grid = new Chart().CreateSparceMatrix(new double[] { 1, 2, 3 }, coordinates, coordinates);
+            Assert.Equal(new double[] { 1, 2, 3 }, new[] { grid[0, 0], grid[2, 2], grid[3, 3] });
+        }
+
+        [Fact]
         public void BlockMeanAndDeviationReadTheSameBlockOfCells()
         {
             // 18 x 20 grid, value = row, size 4: block rows 4..7 average 5.5 with deviation √1.25;

@@ -226,8 +226,7 @@ namespace Calrato.Tests
         {
             FilledKeepingSamples(r, Map("ordinaryToolStripMenuItem"));
             FilledKeepingSamples(r, Map("simpleToolStripMenuItem"));
-            double[,] standardized = Map("standartizedToolStripMenuItem");
-            Assert.All(Samples.Measured(r), cell => Assert.Equal(r[cell.Item1, cell.Item2], standardized[cell.Item1, cell.Item2]));
+            FilledKeepingSamples(r, Map("standartizedToolStripMenuItem"));
         }
 
         [Fact]

@@ -90,6 +90,13 @@ namespace Calrato.Tests
         }
 
         [Fact]
+        public void StandardizedCoKrigingOfConstantDataReturnsThePrimaryConstantInEveryCell()
+        {
+            // Secondary samples (constant 7) lie elsewhere; shifted to the primary mean they weigh in as 5.
+            AllCells(PointEstimation.StandartizedCoKrigingMethod(Grid(Five), Grid(1, 1, 7, 18, 18, 7, 9, 9, 7)), 5, 6);
+        }
+
+        [Fact]
         public void SimpleCoKrigingFillsOnlyTheFirstGridsMissingCells()
         {
             double[,] first = PointEstimation.SimpleCoKrigingMethod(Grid(2, 3, 5, 15, 4, 8), Grid(Five));

@@ -70,6 +70,12 @@ namespace Calrato.Tests
         }
 
         [Fact]
+        public void SkewnessSkipsMissingCellsAsTheMeanAndDeviationDo()
+        {
+            Assert.Equal(nS.CoefficienfSkeness(new double[,] { { 0, 0, 0, 4 } }), nS.CoefficienfSkeness(new double[,] { { 0, N, 0 }, { N, 0, 4 } }), 12);
+        }
+
+        [Fact]
         public void CovarianceCorrelationAndRegressionOfALineAndNaNOrZeroForGridsOfOtherSizes()
         {
             double[,] x = { { 1, 2, 3 } }, y = { { 2, 4, 6 } };

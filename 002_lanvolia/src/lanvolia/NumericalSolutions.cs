@@ -1,8 +1,8 @@
 /*
  * Reduces two-dimensional grids of doubles, where NaN marks a missing cell, to single statistics,
  * and pairs of grids to covariance, correlation, regression and variogram values. Mean,
- * StdDeviationMean, Max, Min and NumberOfPoints skip NaN cells, while Median, Mode,
- * InterquartileRange, Covariance and the skewness and regression sums visit every cell.
+ * StdDeviationMean, CoefficienfSkeness, Max, Min and NumberOfPoints skip NaN cells, while Median,
+ * Mode, InterquartileRange, Covariance and the regression sums visit every cell.
  * Higher-level results are built from lower ones: the correlations divide a covariance by two
  * StdDeviationMean values. VariancePoint first builds a pair of lag-shifted grids with
  * SetParametersOutputMatrix, then passes them to the windowed Moment_of_Inertia or
@@ -358,7 +358,7 @@ namespace rensavio
         }
         /// <summary>
         /// Skewness as the third central moment over the cube of StdDeviationMean: cubed deviations
-        /// from Mean over every cell are summed and divided by Length times std cubed. A long tail
+        /// from Mean over the non-NaN cells are summed and divided by their number times std cubed. A long tail
         /// of high values gives a positive result, and a symmetric grid gives zero.
         /// </summary>
         public double CoefficienfSkeness(double[,] calc)
@@ -368,14 +368,19 @@ namespace rensavio
                 double std = StdDeviationMean(calc);
                 double mean = Mean(calc);
                 double acum = 0;
+                int totv = 0;
                 for (int i = 0; i < calc.GetLength(0); i++)
                 {
                     for (int j = 0; j < calc.GetLength(1); j++)
                     {
-                        acum = acum + System.Math.Pow((double)(calc[i, j] - mean), 3);
+                        if (!double.IsNaN(calc[i, j]))
+                        {
+                            acum = acum + System.Math.Pow((double)(calc[i, j] - mean), 3);
+                            totv++;
+                        }
                     }
                 }
-                return (double)(acum / (calc.Length * Math.Pow((double)std, 3)));
+                return (double)(acum / (totv * Math.Pow((double)std, 3)));
             }
             else
                 return double.NaN;

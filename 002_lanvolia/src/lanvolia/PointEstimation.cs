@@ -99,8 +99,9 @@ namespace rensavio
 
         /// <summary>
         /// Follows the same flow as OrdinaryCoKrigingMethod. The border of the system is written by
-        /// SetLagrangeCondiditionStandartizedCoKriging, and the right-hand side is the same vector
-        /// from CovarianceVectorCoKriging.
+        /// SetLagrangeCondiditionStandartizedCoKriging, so all weights together sum to 1, and the
+        /// right-hand side is the same vector from CovarianceVectorCoKriging. Secondary values are
+        /// shifted to the primary mean before they are weighted.
         /// </summary>
         public static double[,] StandartizedCoKrigingMethod(double[,] firstMatrix, double[,] secondMatrix)
         {
@@ -238,12 +239,14 @@ namespace rensavio
 
         /// <summary>
         /// Uses the standardized system's inverse with the ordinary co-kriging right-hand side [c1;
-        /// c12; 1; 0]. It returns only the weighted sum over both point sets; the two trailing
-        /// entries of the solved vector are not read.
+        /// c12; 1; 0]. It returns the weighted sum of the primary values and of the secondary values
+        /// shifted by the primary mean less the secondary mean; the two trailing entries of the
+        /// solved vector are not read.
         /// </summary>
         private static double EstimateByStandartizedCoKrigingMethod(List<PointxyV> vectorData1, List<PointxyV> vectorData2, Matrix invertedMatrix, int i, int j)
         {
             double result = 0;
+            double shift = vectorData1.Average(point => point.V) - vectorData2.Average(point => point.V);
 
             Vector incognitos = CovarianceVectorCoKriging(vectorData1, vectorData2, i, j);
 
@@ -255,7 +258,7 @@ namespace rensavio
 
             for (int k = 0; k < vectorData2.Count; k++)
             {
-                result += vectorData2[k].V * result2[vectorData1.Count + k];
+                result += (vectorData2[k].V + shift) * result2[vectorData1.Count + k];
             }
 
             return result;
@@ -1039,39 +1042,42 @@ namespace rensavio
         }
 
         /// <summary>
-        /// Sets every entry of the last two rows and columns that faces a data point to 0 and sets
-        /// the four corner entries to 1.
+        /// Borders the co-kriging matrix with one unbiasedness condition, where N = vector1 +
+        /// vector2: row and column N are 1 against every data point, row and column N+1 are 0
+        /// against them, and the 2×2 corner is 0 but for 1 at [N+1, N+1]. Paired with the
+        /// right-hand side ending 1, 0 from CovarianceVectorCoKriging, this makes all weights
+        /// together sum to 1 and the last unknown come out 0.
         /// </summary>
         private static void SetLagrangeCondiditionStandartizedCoKriging(double[,] coefficients, int vector1, int vector2)    //Lagrange Multipliers
         {
             for (int i = 0; i < vector1; i++)
             {
-                coefficients[coefficients.GetLength(0) - 2, i] = 0;
+                coefficients[coefficients.GetLength(0) - 2, i] = 1;
                 coefficients[coefficients.GetLength(0) - 1, i] = 0;
             }
 
             for (int i = vector1; i < vector1 + vector2; i++)
             {
-                coefficients[coefficients.GetLength(0) - 2, i] = 0;
+                coefficients[coefficients.GetLength(0) - 2, i] = 1;
                 coefficients[coefficients.GetLength(0) - 1, i] = 0;
             }
 
             for (int i = 0; i < vector1; i++)
             {
-                coefficients[i, coefficients.GetLength(1) - 2] = 0;
+                coefficients[i, coefficients.GetLength(1) - 2] = 1;
                 coefficients[i, coefficients.GetLength(1) - 1] = 0;
             }
 
             for (int i = vector1; i < vector1 + vector2; i++)
             {
-                coefficients[i, coefficients.GetLength(1) - 2] = 0;
+                coefficients[i, coefficients.GetLength(1) - 2] = 1;
                 coefficients[i, coefficients.GetLength(1) - 1] = 0;
             }
 
             coefficients[coefficients.GetLength(0) - 1, coefficients.GetLength(1) - 1] = 1;
-            coefficients[coefficients.GetLength(0) - 1, coefficients.GetLength(1) - 2] = 1;
-            coefficients[coefficients.GetLength(0) - 2, coefficients.GetLength(1) - 1] = 1;
-            coefficients[coefficients.GetLength(0) - 2, coefficients.GetLength(1) - 2] = 1;
+            coefficients[coefficients.GetLength(0) - 1, coefficients.GetLength(1) - 2] = 0;
+            coefficients[coefficients.GetLength(0) - 2, coefficients.GetLength(1) - 1] = 0;
+            coefficients[coefficients.GetLength(0) - 2, coefficients.GetLength(1) - 2] = 0;
         }
 
         /// <summary>
