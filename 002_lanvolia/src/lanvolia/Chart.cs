@@ -220,9 +220,9 @@ namespace rensavio
         /// <summary>
         /// Places scattered samples on a fixed 400 by 500 grid with 0.1 spacing. Coordinates are
         /// rounded to one decimal, shifted so the smallest x and y map to index 0, scaled by 10 and
-        /// rounded to the nearest whole cell. Example: x = 1.5 with smallest x 1.0 lands in row 5. The shifted coordinates must
-        /// span under 40 in x and 50 in y. A later sample in the same cell overwrites an earlier
-        /// one.
+        /// rounded to the nearest whole cell. Example: x = 1.5 with smallest x 1.0 lands in row 5.
+        /// The shifted coordinates must span under 40 in x and 50 in y. A later sample in the same
+        /// cell overwrites an earlier one.
         /// </summary>
         public double[,] CreateSparceMatrix(double[] values, double[] x, double[] y)
         {

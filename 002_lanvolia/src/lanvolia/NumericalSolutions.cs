@@ -358,8 +358,8 @@ namespace rensavio
         }
         /// <summary>
         /// Skewness as the third central moment over the cube of StdDeviationMean: cubed deviations
-        /// from Mean over the non-NaN cells are summed and divided by their number times std cubed. A long tail
-        /// of high values gives a positive result, and a symmetric grid gives zero.
+        /// from Mean over the non-NaN cells are summed and divided by their number times std cubed.
+        /// A long tail of high values gives a positive result, and a symmetric grid gives zero.
         /// </summary>
         public double CoefficienfSkeness(double[,] calc)
         {

@@ -101,12 +101,16 @@ namespace rensavio
         /// Follows the same flow as OrdinaryCoKrigingMethod. The border of the system is written by
         /// SetLagrangeCondiditionStandartizedCoKriging, so all weights together sum to 1, and the
         /// right-hand side is the same vector from CovarianceVectorCoKriging. Secondary values are
-        /// shifted to the primary mean before they are weighted.
+        /// shifted once, in the point list, by the primary mean less the secondary mean, before
+        /// any cell weighs them; secondMatrix is only read.
         /// </summary>
         public static double[,] StandartizedCoKrigingMethod(double[,] firstMatrix, double[,] secondMatrix)
         {
             List<PointxyV> vectorData1 = GetDataPoints(firstMatrix);
             List<PointxyV> vectorData2 = GetDataPoints(secondMatrix);
+            double shift = vectorData1.Average(point => point.V) - vectorData2.Average(point => point.V);
+            foreach (PointxyV point in vectorData2)
+                point.V += shift;
 
             Matrix covarianceMatrix = Matrix.Create(CreateCovarianceMatrixStandartizedCoKriging(vectorData1, vectorData2));
             Matrix invertedMatrix = Matrix.Inverse(covarianceMatrix);
@@ -239,14 +243,13 @@ namespace rensavio
 
         /// <summary>
         /// Uses the standardized system's inverse with the ordinary co-kriging right-hand side [c1;
-        /// c12; 1; 0]. It returns the weighted sum of the primary values and of the secondary values
-        /// shifted by the primary mean less the secondary mean; the two trailing entries of the
-        /// solved vector are not read.
+        /// c12; 1; 0]. It returns only the weighted sum over both point sets, whose secondary values
+        /// StandartizedCoKrigingMethod has shifted to the primary mean; the two trailing entries of
+        /// the solved vector are not read.
         /// </summary>
         private static double EstimateByStandartizedCoKrigingMethod(List<PointxyV> vectorData1, List<PointxyV> vectorData2, Matrix invertedMatrix, int i, int j)
         {
             double result = 0;
-            double shift = vectorData1.Average(point => point.V) - vectorData2.Average(point => point.V);
 
             Vector incognitos = CovarianceVectorCoKriging(vectorData1, vectorData2, i, j);
 
@@ -258,7 +261,7 @@ namespace rensavio
 
             for (int k = 0; k < vectorData2.Count; k++)
             {
-                result += (vectorData2[k].V + shift) * result2[vectorData1.Count + k];
+                result += vectorData2[k].V * result2[vectorData1.Count + k];
             }
 
             return result;
