@@ -71,6 +71,7 @@ namespace Calrato.Tests
             Assert.Equal(199, q.Length);
             Assert.Equal(5.5, q[0]);
             Assert.Equal(995.5, q[198]);
+            Assert.Equal(4, new Chart().Quantile(new double[,] { { 1, 2 }, { 3, 4 } }).Last());
         }
 
         [Fact]

@@ -156,8 +156,11 @@ namespace rensavio
                     DataGridView dgv = new DataGridView();
 
 
-                    // Clearing first drops the grid from an earlier load; without it the new grid
-                    // would not be Controls[0] and the readers would keep showing the old data.
+                    // Clearing first drops the grid from an earlier load, disposed so that its window
+                    // and bound table are released; without it the new grid would not be
+                    // Controls[0] and the readers would keep showing the old data.
+                    foreach (Control old in tcData.TabPages[i].Controls.Cast<Control>().ToList())
+                        old.Dispose();
                     tcData.TabPages[i].Controls.Clear();
                     tcData.TabPages[i].Controls.Add(dgv);
 

@@ -203,8 +203,9 @@ namespace rensavio
         }
         /// <summary>
         /// Returns 199 cut values for k/200, k = 1 to 199. Each is the mean of the sorted non-NaN
-        /// values at index floor(len*k/200) and the next one. Example: with 1000 values, k = 1
-        /// averages sorted[5] and sorted[6].
+        /// values at index floor(len*k/200) and the next one, or the last value alone where there
+        /// is no next one (200 values or fewer). Example: with 1000 values, k = 1 averages
+        /// sorted[5] and sorted[6].
         /// </summary>
         public double[] Quantile(double[,] data)
         {
@@ -213,7 +214,7 @@ namespace rensavio
             double[] y = new double[n - 1];
             for (int i = 0; i < n - 1; i++)
             {
-                y[i] = (sortedData[(sortedData.Length * (i + 1)) / n] + sortedData[(sortedData.Length * (i + 1)) / n + 1]) / 2;
+                y[i] = (sortedData[(sortedData.Length * (i + 1)) / n] + sortedData[Math.Min((sortedData.Length * (i + 1)) / n + 1, sortedData.Length - 1)]) / 2;
             }
             return y;
         }

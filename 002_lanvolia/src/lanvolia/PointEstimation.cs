@@ -1320,8 +1320,8 @@ namespace rensavio
                     coefficients[i, j] = CalculateCoVariance(vectorData2[(int)i - (int)vectorData1.Count].i - vectorData1[j].i, vectorData2[(int)i - (int)vectorData1.Count].j - vectorData1[j].j);
             });
 
-            for (int i = 0; i < coefficients.GetLength(0) - 1; i++)
-                for (int j = 0; j < coefficients.GetLength(1) - 1; j++)
+            for (int i = 0; i < coefficients.GetLength(0); i++)
+                for (int j = 0; j < coefficients.GetLength(1); j++)
                     if (i == j)
                         coefficients[i, j] += 1;
 
