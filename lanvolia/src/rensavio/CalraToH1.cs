@@ -336,7 +336,6 @@ namespace rensavio
                 }
             }
 
-            Chart temp = new Chart();
             ColorMap map = new ColorMap(filledMatrix);
             map.Show();
         }
@@ -395,9 +394,9 @@ namespace rensavio
         {
             Chart chart = new Chart();
 
-            double[,] temp = CalcualteSTDDevian(chart, 16);
+            double[,] stdDevian = CalcualteSTDDevian(chart, 16);
 
-            ColorMap map = new ColorMap(chart.InflateImage(temp, 1024));
+            ColorMap map = new ColorMap(chart.InflateImage(stdDevian, 1024));
             map.Show();
 
         }
@@ -408,7 +407,6 @@ namespace rensavio
         /// </summary>
         private void hscatterplotToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Chart temp = new Chart();
             Variogram variogram = new Variogram(SparceMatrix(), false, 20);
 
             variogram.Show();
@@ -445,8 +443,8 @@ namespace rensavio
         /// </summary>
         private void variogramToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Chart temp = new Chart();
-            Variogram variogram = new Variogram(temp.CreateSparceMatrix(
+            Chart chart = new Chart();
+            Variogram variogram = new Variogram(chart.CreateSparceMatrix(
                         ConvertTableToVector(GetTable()),
                         ConvertTableToVector(GetTableIndex(2)),
                         ConvertTableToVector(GetTableIndex(3))),
@@ -535,17 +533,15 @@ namespace rensavio
 
 
             List<PointxyV> points = GetPointList(toleranceDistance, distancePointX, distancePointY, GetTable());
-            double[] distance = new double[steps];
-            double[] weightedDistance = new double[ steps ];
-            double value;
-            bool found;
-            double exponent;
+            double[] exponents = new double[steps];
+            double[] weightedMean = new double[ steps ];
+            double weightedSum;
+            double weightSum;
 
             for (int i = 0; i < steps; i++)
             {
-                value = 0;
-                found = false;
-                exponent = 0;
+                weightedSum = 0;
+                weightSum = 0;
                 // Only points with a value and a positive distance contribute, which keeps 1/d^i
                 // finite. A point sitting on the centre would otherwise divide by zero.
                 foreach (PointxyV p in points)
@@ -554,18 +550,17 @@ namespace rensavio
                         // Weighted sum for exponent i: sum of V/d^i over the weight sum 1/d^i. At
                         // i = 0 every weight is 1, so the first entry is the plain mean. Example:
                         // values 10 at d=1 and 20 at d=2 give (10+10)/(1+0.5) ≈ 13.33 for i = 1.
-                        value = value + (p.V / Math.Pow(p.distance, i) );
-                        exponent += (1.0 / Math.Pow(p.distance, i));
-                        found = true;
+                        weightedSum = weightedSum + (p.V / Math.Pow(p.distance, i) );
+                        weightSum += (1.0 / Math.Pow(p.distance, i));
                         
                     }
                 // If no point qualified, both sums are 0 and the division gives NaN for that
                 // exponent.
-                weightedDistance[i] =  value / exponent;
-                distance[i] = i;
+                weightedMean[i] =  weightedSum / weightSum;
+                exponents[i] = i;
                
             } 
-            Auxiliar_Forms.InverseDistanceMean im = new rensavio.Auxiliar_Forms.InverseDistanceMean(distance, weightedDistance);
+            Auxiliar_Forms.InverseDistanceMean im = new rensavio.Auxiliar_Forms.InverseDistanceMean(exponents, weightedMean);
             im.Show();
         }
 
@@ -576,10 +571,10 @@ namespace rensavio
         private void graphicalAnswerToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            Chart temp = new Chart();
+            Chart chart = new Chart();
             int size = 16;
-            double[,] mean = CalculateMean(temp, size);
-            ColorMap map = new ColorMap(temp.InflateImage(mean, 1024));
+            double[,] mean = CalculateMean(chart, size);
+            ColorMap map = new ColorMap(chart.InflateImage(mean, 1024));
             map.Show();
         }
 
@@ -715,16 +710,16 @@ namespace rensavio
         /// and std arrays that CalculateMeanStdDeviation then fills; only the std array is
         /// returned.
         /// </summary>
-        private double[,] CalcualteSTDDevian(Chart localSTD, int size)
+        private double[,] CalcualteSTDDevian(Chart chart, int size)
         {
             int vertical, horizontal;
-            double[,] temp = localSTD.CreateSparceMatrix(ConvertTableToVector(GetTable()),
+            double[,] sparceMatrix = chart.CreateSparceMatrix(ConvertTableToVector(GetTable()),
                 ConvertTableToVector(GetTableIndex(2)), ConvertTableToVector(GetTableIndex(3)));
             double[,] mean, std;
 
-            localSTD.SetParameters(size, out vertical, out horizontal, out mean, out std, temp);
+            chart.SetParameters(size, out vertical, out horizontal, out mean, out std, sparceMatrix);
 
-            localSTD.CalculateMeanStdDeviation(size, vertical, horizontal, mean, std, temp);
+            chart.CalculateMeanStdDeviation(size, vertical, horizontal, mean, std, sparceMatrix);
 
             return std;
         }
@@ -733,15 +728,15 @@ namespace rensavio
         /// Same two-step sequence as CalcualteSTDDevian, but the grid comes from SparceMatrix() and
         /// the mean array is returned instead.
         /// </summary>
-        private double[,] CalculateMean(Chart localSTD, int size)
+        private double[,] CalculateMean(Chart chart, int size)
         {
             int vertical, horizontal;
-            double[,] temp = SparceMatrix();
+            double[,] sparceMatrix = SparceMatrix();
             double[,] mean, std;
 
-            localSTD.SetParameters(size, out vertical, out horizontal, out mean, out std, temp);
+            chart.SetParameters(size, out vertical, out horizontal, out mean, out std, sparceMatrix);
 
-            localSTD.CalculateMeanStdDeviation(size, vertical, horizontal, mean, std, temp);
+            chart.CalculateMeanStdDeviation(size, vertical, horizontal, mean, std, sparceMatrix);
 
             return mean;
         }
@@ -1034,31 +1029,28 @@ namespace rensavio
         /// </summary>
         private void compare2DistributionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            double[,] matrix = PointEstimation.PolygonMethod(SparceMatrix(0), SparceMatrix(0));
-            double[,] matrix2 = PointEstimation.PolygonMethod(SparceMatrix(1), SparceMatrix(1));
+            double[,] matrixR = PointEstimation.PolygonMethod(SparceMatrix(0), SparceMatrix(0));
+            double[,] matrixS = PointEstimation.PolygonMethod(SparceMatrix(1), SparceMatrix(1));
 
-            Chart map = new Chart();
-            ColorMap color = new ColorMap(matrix2, matrix);
+            ColorMap color = new ColorMap(matrixS, matrixR);
             color.Show();
         }
 
         private void compare2DistributionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            double[,] matrix = PointEstimation.TrianglulationMethod(SparceMatrix(0), SparceMatrix(0));
-            double[,] matrix2 = PointEstimation.TrianglulationMethod(SparceMatrix(1), SparceMatrix(1));
+            double[,] matrixR = PointEstimation.TrianglulationMethod(SparceMatrix(0), SparceMatrix(0));
+            double[,] matrixS = PointEstimation.TrianglulationMethod(SparceMatrix(1), SparceMatrix(1));
 
-            Chart map = new Chart();
-            ColorMap color = new ColorMap(matrix2, matrix);
+            ColorMap color = new ColorMap(matrixS, matrixR);
             color.Show();
         }
 
         private void compare2DistributionsToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            double[,] matrix = PointEstimation.InverseSquaredDistance(SparceMatrix(0), SparceMatrix(0));
-            double[,] matrix2 = PointEstimation.InverseSquaredDistance(SparceMatrix(1), SparceMatrix(1));
+            double[,] matrixR = PointEstimation.InverseSquaredDistance(SparceMatrix(0), SparceMatrix(0));
+            double[,] matrixS = PointEstimation.InverseSquaredDistance(SparceMatrix(1), SparceMatrix(1));
 
-            Chart map = new Chart();
-            ColorMap color = new ColorMap(matrix2, matrix);
+            ColorMap color = new ColorMap(matrixS, matrixR);
             color.Show();
         }
 
@@ -1066,11 +1058,10 @@ namespace rensavio
 
         private void comapre2DistributionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-           double[,] matrix = PointEstimation.OrdinaryKrigingMethod(SparceMatrix(0));
-          double[,] matrix2 = PointEstimation.OrdinaryKrigingMethod(SparceMatrix(1));
+           double[,] matrixR = PointEstimation.OrdinaryKrigingMethod(SparceMatrix(0));
+          double[,] matrixS = PointEstimation.OrdinaryKrigingMethod(SparceMatrix(1));
 
-            Chart map = new Chart();
-            ColorMap color = new ColorMap(matrix2, matrix);
+            ColorMap color = new ColorMap(matrixS, matrixR);
             color.Show();
         }
 
@@ -1079,11 +1070,10 @@ namespace rensavio
         /// </summary>
         private void compare2DistributionsToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            double[,] matrix = PointEstimation.SimpleKrigingMethod(SparceMatrix(0));
-            double[,] matrix2 = PointEstimation.SimpleKrigingMethod(SparceMatrix(1));
+            double[,] matrixR = PointEstimation.SimpleKrigingMethod(SparceMatrix(0));
+            double[,] matrixS = PointEstimation.SimpleKrigingMethod(SparceMatrix(1));
 
-            Chart map = new Chart();
-            ColorMap color = new ColorMap(matrix , matrix2);
+            ColorMap color = new ColorMap(matrixR , matrixS);
             color.Show();
         }
         /// <summary>
@@ -1107,9 +1097,9 @@ namespace rensavio
         {
             int radius = 30;
             double[,] matrix = SparceMatrix();
-            double[,] temp = SparceMatrix();
+            double[,] dataMatrix = SparceMatrix();
            
-            PointEstimation.OrdinaryKrigingUsingSearchCriteria(radius, matrix, temp);
+            PointEstimation.OrdinaryKrigingUsingSearchCriteria(radius, matrix, dataMatrix);
 
             ColorMap color = new ColorMap(matrix);
             color.Show();
@@ -1123,8 +1113,8 @@ namespace rensavio
         {
             int radius = 50;
             double[,] matrix = SparceMatrix(1);
-             double[,] temp = SparceMatrix(1);
-            PointEstimation.SimpleKrigingUsingSearchCriteria(radius, matrix, temp );
+             double[,] dataMatrix = SparceMatrix(1);
+            PointEstimation.SimpleKrigingUsingSearchCriteria(radius, matrix, dataMatrix );
 
             ColorMap color = new ColorMap(matrix);
             color.Show();
@@ -1136,10 +1126,10 @@ namespace rensavio
         private void blocks10x10ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             double[,] matrix =  SparceMatrix(0);
-             double[,] temp = SparceMatrix(0);
+             double[,] dataMatrix = SparceMatrix(0);
             int block = 10;
            
-            PointEstimation.EstimateBlockSimpleKriging(matrix, temp, block);
+            PointEstimation.EstimateBlockSimpleKriging(matrix, dataMatrix, block);
 
             ColorMap color = new ColorMap(matrix);
             color.Show();
@@ -1152,10 +1142,10 @@ namespace rensavio
         private void block10X10ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             double[,] matrix = SparceMatrix();
-            double[,] temp = SparceMatrix();
+            double[,] dataMatrix = SparceMatrix();
             int block = 10;
            
-            PointEstimation.EstimateBlockOrdinaryKriging(matrix, temp, block);
+            PointEstimation.EstimateBlockOrdinaryKriging(matrix, dataMatrix, block);
 
             ColorMap color = new ColorMap(matrix);
             color.Show();
@@ -1169,29 +1159,29 @@ namespace rensavio
         private void x1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             double[,] matrix = SparceMatrix(0);
-             double[,] temp = SparceMatrix(0);
+             double[,] dataMatrix = SparceMatrix(0);
             int block = 10; 
 
-            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, temp, block).ToString());
+            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, dataMatrix, block).ToString());
         }
 
 
         private void x2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             double[,] matrix = SparceMatrix(0);
-             double[,] temp = SparceMatrix(0);
+             double[,] dataMatrix = SparceMatrix(0);
             int block = 20;
            
-            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, temp, block).ToString());
+            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, dataMatrix, block).ToString());
         }
 
 
         private void x4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             double[,] matrix = SparceMatrix(0);
-             double[,] temp = SparceMatrix(0);
+             double[,] dataMatrix = SparceMatrix(0);
             int block = 40; 
-            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, temp, block).ToString());
+            MessageBox.Show(PointEstimation.EstimateMeanUsingBlockOrdinaryKriging(matrix, dataMatrix, block).ToString());
         }
 
         /// <summary>
@@ -1258,7 +1248,6 @@ namespace rensavio
         /// </summary>
         private void coVariogramHorizontalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Chart temp = new Chart();
             Variogram variogram = new Variogram(SparceMatrix(), SparceMatrix(1),false, 20);
 
             variogram.Show();
@@ -1266,7 +1255,6 @@ namespace rensavio
 
         private void coVariogramVerticalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Chart temp = new Chart();
             Variogram variogram = new Variogram(SparceMatrix(), SparceMatrix(1),true, 20);
 
             variogram.Show();
@@ -1278,22 +1266,22 @@ namespace rensavio
         /// </summary>
         private void variogramToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            double[,] temp = SparceMatrix();
-            double[,] variogram2D = new double[temp.GetLength(0) / 10 + 1, temp.GetLength(1) / 10 + 1];
+            double[,] sparceMatrix = SparceMatrix();
+            double[,] variogram2D = new double[sparceMatrix.GetLength(0) / 10 + 1, sparceMatrix.GetLength(1) / 10 + 1];
             NumericalSolutions variogram = new NumericalSolutions();
-            int x = temp.GetLength(0) / 2;
-            int y = temp.GetLength(1) / 2;
+            int x = sparceMatrix.GetLength(0) / 2;
+            int y = sparceMatrix.GetLength(1) / 2;
 
             // Each parallel iteration fills its own row i of variogram2D, so no two iterations
             // write the same cell; all of them share the one NumericalSolutions instance.
-            System.Threading.Tasks.Parallel.For(0, temp.GetLength(0) / 10 + 1, (i) =>
+            System.Threading.Tasks.Parallel.For(0, sparceMatrix.GetLength(0) / 10 + 1, (i) =>
             {
-                for (int j = 0; j < temp.GetLength(1) / 10 + 1; j++)
+                for (int j = 0; j < sparceMatrix.GetLength(1) / 10 + 1; j++)
                 {
                     int posX = 10 * i - x;
                     int posY = 10 * j - y;
                    
-                    variogram2D[i, j] = variogram.VariancePoint(temp, 
+                    variogram2D[i, j] = variogram.VariancePoint(sparceMatrix, 
                         posX, posY, 20);
                 }
             });
@@ -1310,16 +1298,16 @@ namespace rensavio
         {
             List<PointxyV> points = new List<PointxyV>();
 
-            double[,] temp = SparceMatrix();
+            double[,] sparceMatrix = SparceMatrix();
             NumericalSolutions variogram = new NumericalSolutions();
             int posX, posY;
 
-            for (int i = 0; i < temp.GetLength(0) / 10; i++)
+            for (int i = 0; i < sparceMatrix.GetLength(0) / 10; i++)
             {
                 posX = 10 * i;
                 posY = 10 * i;
                 points.Add(new PointxyV(10 *i,10* i, 
-                    variogram.VariancePoint(temp, posX, posY, 20),0,0));
+                    variogram.VariancePoint(sparceMatrix, posX, posY, 20),0,0));
 
             }
             double[] dist = new double [ points.Count];
@@ -1342,16 +1330,16 @@ namespace rensavio
         {
             List<PointxyV> points = new List<PointxyV>();
 
-            double[,] temp = SparceMatrix();
+            double[,] sparceMatrix = SparceMatrix();
             NumericalSolutions variogram = new NumericalSolutions();
             int posX, posY;
 
-            for (int i = 0; i < temp.GetLength(0) / 10; i++)
+            for (int i = 0; i < sparceMatrix.GetLength(0) / 10; i++)
             {
                 posX = i * 10 ;
                 posY = -i * 10 ;
                 points.Add(new PointxyV(i * 10 , -i * 10 ,
-                    variogram.VariancePoint(temp, posX, posY, 20), 0, 0));
+                    variogram.VariancePoint(sparceMatrix, posX, posY, 20), 0, 0));
             }
             double[] dist = new double[points.Count];
             double[] variance = new double[points.Count];
@@ -1371,21 +1359,21 @@ namespace rensavio
         /// </summary>
         private void covariogramModelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            double[,] temp = SparceMatrix();
-            double[,] variogram2D = new double[temp.GetLength(0) / 10 + 1, temp.GetLength(1) / 10 + 1];
-            double[,] temp2 =  SparceMatrix(1); 
+            double[,] sparceMatrix = SparceMatrix();
+            double[,] variogram2D = new double[sparceMatrix.GetLength(0) / 10 + 1, sparceMatrix.GetLength(1) / 10 + 1];
+            double[,] sparceMatrixS =  SparceMatrix(1); 
             NumericalSolutions variogram = new NumericalSolutions();
-            int x = temp.GetLength(0) / 2;
-            int y = temp.GetLength(1) / 2;
+            int x = sparceMatrix.GetLength(0) / 2;
+            int y = sparceMatrix.GetLength(1) / 2;
 
 
-            System.Threading.Tasks.Parallel.For(0, temp.GetLength(0) /10 +1  , (i) =>
+            System.Threading.Tasks.Parallel.For(0, sparceMatrix.GetLength(0) /10 +1  , (i) =>
             {
-                for (int j = 0; j < temp.GetLength(1) / 10 + 1; j++)
+                for (int j = 0; j < sparceMatrix.GetLength(1) / 10 + 1; j++)
                 {
                     int posX = 10 * i - x;
                     int posY = 10 * j - y;
-                    variogram2D[i, j] = variogram.VariancePoint(temp,temp2,
+                    variogram2D[i, j] = variogram.VariancePoint(sparceMatrix,sparceMatrixS,
                         posX , posY , 20);
                 }
             });
@@ -1401,18 +1389,17 @@ namespace rensavio
         {
             List<PointxyV> points = new List<PointxyV>();
 
-            double[,] temp = SparceMatrix();
-            double[,] temp2 = SparceMatrix();
-            double[,] temp3 = SparceMatrix(1);
+            double[,] sparceMatrix = SparceMatrix();
+            double[,] sparceMatrixS = SparceMatrix(1);
             NumericalSolutions variogram = new NumericalSolutions();
             int posX, posY;
 
-            for (int i = 0; i < temp.GetLength(0) / 10; i++)
+            for (int i = 0; i < sparceMatrix.GetLength(0) / 10; i++)
             {
                 posX = 10 *i ;
                 posY = 0 ;
                 points.Add(new PointxyV(i * 10, 0,
-                    variogram.VariancePoint(temp,temp3, posX, posY, 20), 0, 0));
+                    variogram.VariancePoint(sparceMatrix,sparceMatrixS, posX, posY, 20), 0, 0));
 
             }
             double[] dist = new double[points.Count];
@@ -1436,18 +1423,17 @@ namespace rensavio
         {
             List<PointxyV> points = new List<PointxyV>();
 
-            double[,] temp = SparceMatrix();
-            double[,] temp2 = SparceMatrix();
-            double[,] temp3 = SparceMatrix(1);
+            double[,] sparceMatrix = SparceMatrix();
+            double[,] sparceMatrixS = SparceMatrix(1);
             NumericalSolutions variogram = new NumericalSolutions();
             int posX, posY;
 
-            for (int i = 0; i < temp.GetLength(0) / 10; i++)
+            for (int i = 0; i < sparceMatrix.GetLength(0) / 10; i++)
             {
                 posX = 0;
                 posY = 10 * i;
                 points.Add(new PointxyV(0, i * 10,
-                    variogram.VariancePoint(temp, temp3, posX, posY, 20), 0, 0));
+                    variogram.VariancePoint(sparceMatrix, sparceMatrixS, posX, posY, 20), 0, 0));
 
             }
             double[] dist = new double[points.Count];
