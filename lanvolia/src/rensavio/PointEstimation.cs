@@ -183,9 +183,9 @@ namespace rensavio
 
             Vector incognitos = CovarianceVector(vectorData, i, j);
 
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
-            for (int k = 0; k < result2.Length - 1; k++)
-                result += vectorData[k].V * result2[k];
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
+            for (int k = 0; k < weights.Length - 1; k++)
+                result += vectorData[k].V * weights[k];
 
             return result;
         }
@@ -202,15 +202,15 @@ namespace rensavio
 
             Vector incognitos = CovarianceVectorCoKriging(vectorData1, vectorData2, i, j);
 
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
             for (int k = 0; k < vectorData1.Count; k++)
             {
-                result += vectorData1[k].V * result2[k];
+                result += vectorData1[k].V * weights[k];
             }
 
             for (int k = 0; k < vectorData2.Count; k++)
             {
-                result += vectorData2[k].V * result2[vectorData1.Count + k];
+                result += vectorData2[k].V * weights[vectorData1.Count + k];
             }
 
             return result;
@@ -227,15 +227,15 @@ namespace rensavio
 
             Vector incognitos = CovarianceVectorSimpleCoKriging(vectorData1, vectorData2, i, j);
 
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
             for (int k = 0; k < vectorData1.Count; k++)
             {
-                result += vectorData1[k].V * result2[k];
+                result += vectorData1[k].V * weights[k];
             }
 
             for (int k = 0; k < vectorData2.Count; k++)
             {
-                result += vectorData2[k].V * result2[vectorData1.Count + k];
+                result += vectorData2[k].V * weights[vectorData1.Count + k];
             }
 
             return result;
@@ -253,15 +253,15 @@ namespace rensavio
 
             Vector incognitos = CovarianceVectorCoKriging(vectorData1, vectorData2, i, j);
 
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
             for (int k = 0; k < vectorData1.Count; k++)
             {
-                result += vectorData1[k].V * result2[k];
+                result += vectorData1[k].V * weights[k];
             }
 
             for (int k = 0; k < vectorData2.Count; k++)
             {
-                result += vectorData2[k].V * result2[vectorData1.Count + k];
+                result += vectorData2[k].V * weights[vectorData1.Count + k];
             }
 
             return result;
@@ -359,17 +359,17 @@ namespace rensavio
         /// </summary>
         private static double EstimateByOrdinaryKrigingMethodNumberNegativeOmega(List<PointxyV> vectorData, Matrix invertedMatrix, int i, int j)
         {
-            double result2 = 0;
+            double negativeCount = 0;
 
             Vector incognitos = CovarianceVector(vectorData, i, j);
 
-            Vector result = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
 
-            for (int k = 0; k < result.Length - 1; k++)
-                if (result[k] < 0)
-                    result2 += 1;
+            for (int k = 0; k < weights.Length - 1; k++)
+                if (weights[k] < 0)
+                    negativeCount += 1;
 
-            return result2;
+            return negativeCount;
         }
 
         /// <summary>
@@ -377,17 +377,17 @@ namespace rensavio
         /// </summary>
         private static double EstimateByOrdinaryKrigingMethodNumberNegativeCoefficients(List<PointxyV> vectorData, Matrix invertedMatrix, int i, int j)
         {
-            double result2 = 0;
+            double negativeCount = 0;
 
             Vector incognitos = CovarianceVector(vectorData, i, j);
 
-            Vector result = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
 
-            for (int k = 0; k < result.Length - 1; k++)
-                if (result[k] < 0)
-                    result2 += 1;
+            for (int k = 0; k < weights.Length - 1; k++)
+                if (weights[k] < 0)
+                    negativeCount += 1;
 
-            return result2;
+            return negativeCount;
         }
 
         /// <summary>
@@ -406,14 +406,14 @@ namespace rensavio
                 incognitos[k] = 32 * Math.Exp(-Math.Pow((vectorData[k].i - i) / 10.0, 2) / 35 - Math.Pow((vectorData[k].j - j) / 10.0, 2) / 27);
 
             incognitos[vectorData.Count] = 1;
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
 
             double result = 0;
 
-            for (int k = 0; k < result2.Length - 1; k++)
-                result += result2[k] * incognitos[k];
+            for (int k = 0; k < weights.Length - 1; k++)
+                result += weights[k] * incognitos[k];
 
-            return 32 - result + result2[result2.Length - 1];
+            return 32 - result + weights[weights.Length - 1];
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace rensavio
                                 Matrix covarianceMatrix = Matrix.Create(CreateCovarianceMatrix(dataPoints));
                                 Matrix invertedMatrix = Matrix.Inverse(covarianceMatrix);
                                 //ordinary kriging method
-                                estimatedMatrix[(int)(i * sizeX + k), (int)(j * sizeY + l)] = EstimateByOrdinaryKrigingMethod(dataPoints, invertedMatrix, (int)(i * sizeX + k), (int)(j * sizeY + l));
+                                estimatedMatrix[i * sizeX + k, j * sizeY + l] = EstimateByOrdinaryKrigingMethod(dataPoints, invertedMatrix, i * sizeX + k, j * sizeY + l);
                             }
                     }
                 }
@@ -485,13 +485,13 @@ namespace rensavio
             {
                 incognitos[k] = CalculateVariance(vectorData[k].i - i, vectorData[k].j - j);
             }
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
 
             double result = 0;
 
-            for (int k = 0; k < result2.Length; k++)
+            for (int k = 0; k < weights.Length; k++)
             {
-                result += vectorData[k].V * result2[k];
+                result += vectorData[k].V * weights[k];
             }
 
             return result;
@@ -509,12 +509,12 @@ namespace rensavio
             for (int k = 0; k < vectorData.Count; k++)
                 incognitos[k] = 32 * Math.Exp(-Math.Pow((vectorData[k].i - i) / 10.0, 2) / 35 - Math.Pow((vectorData[k].j - j) / 10.0, 2) / 27);
 
-            Vector result2 = Matrix.Multiply(invertedMatrix, incognitos);
+            Vector weights = Matrix.Multiply(invertedMatrix, incognitos);
 
             double result = 0;
 
-            for (int k = 0; k < result2.Length; k++)
-                result += result2[k] * incognitos[k];
+            for (int k = 0; k < weights.Length; k++)
+                result += weights[k] * incognitos[k];
 
             return 32 - result;
         }
@@ -606,7 +606,7 @@ namespace rensavio
                             Matrix covarianceMatrix = Matrix.Create(CreateCovarianceMatrixSimpleKriging(vectorData));
                             Matrix invertedMatrix = Matrix.Inverse(covarianceMatrix);
 
-                            estimatedMatrix[(int)(i), (int)(j)] = EstimateBySimpleKrigingMethod(vectorData, invertedMatrix, (int)(i), (int)(j));
+                            estimatedMatrix[i, j] = EstimateBySimpleKrigingMethod(vectorData, invertedMatrix, i, j);
                         }
                         vectorData.Clear();
                     }
@@ -769,7 +769,7 @@ namespace rensavio
         private static double EstimateValueByInverseSquaredDistance(List<PointxyV> points, int i, int j)
         {
             double value = 0;
-            double distance = 0;
+            double weightSum = 0;
             double inverseSquaredDistance = 0;
 
             for (int k = 0; k < points.Count; k++)
@@ -777,10 +777,10 @@ namespace rensavio
                 points[k].UpdateDistance(i, j);
                 inverseSquaredDistance = 1 / (Math.Pow(points[k].distance, 2) / 100);
                 value += points[k].V * inverseSquaredDistance;
-                distance += inverseSquaredDistance;
+                weightSum += inverseSquaredDistance;
             }
 
-            return value / distance;
+            return value / weightSum;
         }
 
         /// <summary>
@@ -792,21 +792,21 @@ namespace rensavio
         /// </summary>
         private static double EstimateValueTriangulationMethod(double[,] matrix, List<Triangulator.Geometry.Point> Vertex, List<Triangle> triangles, int i, int j)
         {
-            List<PointxyV> sortTriangle;
-            Matrix covarianceMatrix;
+            List<PointxyV> corners;
+            Matrix planeMatrix;
             Vector z, w;
 
             foreach (var t in triangles)
             {
-                sortTriangle = SetDelaunyTriangle(matrix, Vertex, i, j, t);
+                corners = SetDelaunyTriangle(matrix, Vertex, i, j, t);
 
                 // The probe point carries matrix[i, j], which is NaN for a missing cell;
                 // PointInTriangle reads only its coordinates.
-                if (PointInTriangle(sortTriangle, new PointxyV(i, j, matrix[i, j], 0, 0)))
+                if (PointInTriangle(corners, new PointxyV(i, j, matrix[i, j], 0, 0)))
                 {
-                    covarianceMatrix = Matrix.Create(LoadMatrix(sortTriangle));
-                    z = Vector.Create(LoadArray(sortTriangle));
-                    w = covarianceMatrix.Solve(z);
+                    planeMatrix = Matrix.Create(LoadMatrix(corners));
+                    z = Vector.Create(LoadArray(corners));
+                    w = planeMatrix.Solve(z);
 
                     return w[0] * i / 10 + w[1] * j / 10 + w[2];
                 }
@@ -826,7 +826,7 @@ namespace rensavio
 
             Parallel.For(0, matrix.GetLength(0), i =>
             {
-                PointxyV tempPoint = new PointxyV();
+                PointxyV removedPoint = new PointxyV();
                 // GetDataPoints is called inside the row body, so each thread owns the list it
                 // removes from and re-adds to.
                 List<PointxyV> pointVector = GetDataPoints(matrix);
@@ -842,7 +842,7 @@ namespace rensavio
                             // the only one.
                             if (pointVector[k].i == i && pointVector[k].j == j)
                             {
-                                tempPoint = pointVector[k];
+                                removedPoint = pointVector[k];
                                 pointVector.RemoveAt(k);
                                 break;
                             }
@@ -855,7 +855,7 @@ namespace rensavio
                         // Re-adding at the end rather than at the old index changes the list order
                         // but not the set of points; the kriging estimate does not depend on point
                         // order apart from rounding.
-                        pointVector.Add(tempPoint);
+                        pointVector.Add(removedPoint);
                     }
                 }
             });
@@ -868,13 +868,13 @@ namespace rensavio
         /// </summary>
         private static double[,] LocalCopy(int x, int y)
         {
-            double[,] crossValidateKriging = new double[x, y];
+            double[,] grid = new double[x, y];
 
             for (int i = 0; i < x; i++)
                 for (int j = 0; j < y; j++)
-                    crossValidateKriging[i, j] = double.NaN;
+                    grid[i, j] = double.NaN;
 
-            return crossValidateKriging;
+            return grid;
         }
 
         /// <summary>
@@ -890,7 +890,7 @@ namespace rensavio
             Parallel.For(0, matrix.GetLength(0), i =>
             {
                 List<PointxyV> points = GetPointList(matrix);
-                PointxyV tempPoint = new PointxyV();
+                PointxyV removedPoint = new PointxyV();
 
                 for (int j = 0; j < matrix.GetLength(1); j++)
                 {
@@ -899,13 +899,13 @@ namespace rensavio
                         for (int k = 0; k < points.Count; k++)
                             if (points[k].i == i && points[k].j == j)
                             {
-                                tempPoint = points[k];
+                                removedPoint = points[k];
                                 points.RemoveAt(k);
                                 break;
                             }
 
                         crossValidatePolygon[i, j] = EstimateValuePolygonMethod(points, i, j);
-                        points.Add(tempPoint);
+                        points.Add(removedPoint);
                     }
                 }
             });
@@ -967,7 +967,7 @@ namespace rensavio
             {
                 List<PointxyV> dataPoint = GetPointList(matrix);
 
-                PointxyV tempPoint = new PointxyV();
+                PointxyV removedPoint = new PointxyV();
 
                 for (int j = 0; j < matrix.GetLength(1); j++)
                     if (!double.IsNaN(matrix[i, j]))
@@ -975,13 +975,13 @@ namespace rensavio
                         for (int k = 0; k < dataPoint.Count; k++)
                             if (dataPoint[k].i == i && dataPoint[k].j == j)
                             {
-                                tempPoint = dataPoint[k];
+                                removedPoint = dataPoint[k];
                                 dataPoint.RemoveAt(k);
                                 break;
                             }
 
                         crossValidateInverseSquaredDistance[i, j] = EstimateValueByInverseSquaredDistance(dataPoint, i, j);
-                        dataPoint.Add(tempPoint);
+                        dataPoint.Add(removedPoint);
                     }
             });
 
@@ -1006,33 +1006,33 @@ namespace rensavio
         }
 
         /// <summary>
-        /// Borders the co-kriging matrix with two constraint rows and columns, where N = vector1 +
-        /// vector2. Row and column N are 1 against primary points and 0 against secondary ones, row
-        /// and column N+1 are the reverse, and the 2×2 corner is 0. Paired with the right-hand side
-        /// ending 1, 0 from CovarianceVectorCoKriging, this makes the primary weights sum to 1 and
-        /// the secondary weights sum to 0.
+        /// Borders the co-kriging matrix with two constraint rows and columns, where
+        /// N = primaryCount + secondaryCount. Row and column N are 1 against primary points and 0
+        /// against secondary ones, row and column N+1 are the reverse, and the 2×2 corner is 0.
+        /// Paired with the right-hand side ending 1, 0 from CovarianceVectorCoKriging, this makes
+        /// the primary weights sum to 1 and the secondary weights sum to 0.
         /// </summary>
-        private static void SetLagrangeCondiditionOrdinaryCoKriging(double[,] coefficients, int vector1, int vector2)    //Lagrange Multipliers
+        private static void SetLagrangeCondiditionOrdinaryCoKriging(double[,] coefficients, int primaryCount, int secondaryCount)    //Lagrange Multipliers
         {
-            for (int i = 0; i < vector1; i++)
+            for (int i = 0; i < primaryCount; i++)
             {
                 coefficients[coefficients.GetLength(0) - 2, i] = 1;
                 coefficients[coefficients.GetLength(0) - 1, i] = 0;
             }
 
-            for (int i = vector1; i < vector1 + vector2; i++)
+            for (int i = primaryCount; i < primaryCount + secondaryCount; i++)
             {
                 coefficients[coefficients.GetLength(0) - 2, i] = 0;
                 coefficients[coefficients.GetLength(0) - 1, i] = 1;
             }
 
-            for (int i = 0; i < vector1; i++)
+            for (int i = 0; i < primaryCount; i++)
             {
                 coefficients[i, coefficients.GetLength(1) - 2] = 1;
                 coefficients[i, coefficients.GetLength(1) - 1] = 0;
             }
 
-            for (int i = vector1; i < vector1 + vector2; i++)
+            for (int i = primaryCount; i < primaryCount + secondaryCount; i++)
             {
                 coefficients[i, coefficients.GetLength(1) - 2] = 0;
                 coefficients[i, coefficients.GetLength(1) - 1] = 1;
@@ -1045,33 +1045,33 @@ namespace rensavio
         }
 
         /// <summary>
-        /// Borders the co-kriging matrix with one unbiasedness condition, where N = vector1 +
-        /// vector2: row and column N are 1 against every data point, row and column N+1 are 0
-        /// against them, and the 2×2 corner is 0 but for 1 at [N+1, N+1]. Paired with the
-        /// right-hand side ending 1, 0 from CovarianceVectorCoKriging, this makes all weights
-        /// together sum to 1 and the last unknown come out 0.
+        /// Borders the co-kriging matrix with one unbiasedness condition, where
+        /// N = primaryCount + secondaryCount: row and column N are 1 against every data point, row
+        /// and column N+1 are 0 against them, and the 2×2 corner is 0 but for 1 at [N+1, N+1].
+        /// Paired with the right-hand side ending 1, 0 from CovarianceVectorCoKriging, this makes
+        /// all weights together sum to 1 and the last unknown come out 0.
         /// </summary>
-        private static void SetLagrangeCondiditionStandartizedCoKriging(double[,] coefficients, int vector1, int vector2)    //Lagrange Multipliers
+        private static void SetLagrangeCondiditionStandartizedCoKriging(double[,] coefficients, int primaryCount, int secondaryCount)    //Lagrange Multipliers
         {
-            for (int i = 0; i < vector1; i++)
+            for (int i = 0; i < primaryCount; i++)
             {
                 coefficients[coefficients.GetLength(0) - 2, i] = 1;
                 coefficients[coefficients.GetLength(0) - 1, i] = 0;
             }
 
-            for (int i = vector1; i < vector1 + vector2; i++)
+            for (int i = primaryCount; i < primaryCount + secondaryCount; i++)
             {
                 coefficients[coefficients.GetLength(0) - 2, i] = 1;
                 coefficients[coefficients.GetLength(0) - 1, i] = 0;
             }
 
-            for (int i = 0; i < vector1; i++)
+            for (int i = 0; i < primaryCount; i++)
             {
                 coefficients[i, coefficients.GetLength(1) - 2] = 1;
                 coefficients[i, coefficients.GetLength(1) - 1] = 0;
             }
 
-            for (int i = vector1; i < vector1 + vector2; i++)
+            for (int i = primaryCount; i < primaryCount + secondaryCount; i++)
             {
                 coefficients[i, coefficients.GetLength(1) - 2] = 1;
                 coefficients[i, coefficients.GetLength(1) - 1] = 0;
@@ -1272,7 +1272,7 @@ namespace rensavio
             Parallel.For(vectorData1.Count, vectorData1.Count + vectorData2.Count, i =>
             {
                 for (int j = 0; j < vectorData1.Count; j++)
-                    coefficients[i, j] = CalculateCoVariance(vectorData2[(int)i - (int)vectorData1.Count].i - vectorData1[j].i, vectorData2[(int)i - (int)vectorData1.Count].j - vectorData1[j].j);
+                    coefficients[i, j] = CalculateCoVariance(vectorData2[i - vectorData1.Count].i - vectorData1[j].i, vectorData2[i - vectorData1.Count].j - vectorData1[j].j);
             });
 
             // The loop bound is one less than the size, so this step also adds 1 at [N, N].
@@ -1317,7 +1317,7 @@ namespace rensavio
             Parallel.For(vectorData1.Count, vectorData1.Count + vectorData2.Count, i =>
             {
                 for (int j = 0; j < vectorData1.Count; j++)
-                    coefficients[i, j] = CalculateCoVariance(vectorData2[(int)i - (int)vectorData1.Count].i - vectorData1[j].i, vectorData2[(int)i - (int)vectorData1.Count].j - vectorData1[j].j);
+                    coefficients[i, j] = CalculateCoVariance(vectorData2[i - vectorData1.Count].i - vectorData1[j].i, vectorData2[i - vectorData1.Count].j - vectorData1[j].j);
             });
 
             for (int i = 0; i < coefficients.GetLength(0); i++)
@@ -1361,7 +1361,7 @@ namespace rensavio
             {
                 for (int j = 0; j < vectorData1.Count; j++)
                 {
-                    coefficients[i, j] = CalculateCoVariance(vectorData2[(int)i - (int)vectorData1.Count].i - vectorData1[j].i, vectorData2[(int)i - (int)vectorData1.Count].j - vectorData1[j].j);
+                    coefficients[i, j] = CalculateCoVariance(vectorData2[i - vectorData1.Count].i - vectorData1[j].i, vectorData2[i - vectorData1.Count].j - vectorData1[j].j);
                 }
             });
 
@@ -1464,7 +1464,7 @@ namespace rensavio
         /// 15 to 24, so the window reaches one cell further before the target than after it. An odd
         /// size 5 covers only 4 rows, 18 to 21.
         /// </summary>
-        private static List<PointxyV> GetPointsIntoArea(double[,] vectorData, int size, int i, int j)
+        private static List<PointxyV> GetPointsIntoArea(double[,] matrix, int size, int i, int j)
         {
             List<PointxyV> dataPoints = new List<PointxyV>();
 
@@ -1472,8 +1472,8 @@ namespace rensavio
             {
                 for (int l = j - size / 2; l < j + size / 2; l++)
                 {
-                    if (k >= 0 && k < vectorData.GetLength(0) && l >= 0 && l < vectorData.GetLength(1) && !double.IsNaN(vectorData[k, l]))
-                        dataPoints.Add(new PointxyV(k, l, vectorData[k, l], i, j));
+                    if (k >= 0 && k < matrix.GetLength(0) && l >= 0 && l < matrix.GetLength(1) && !double.IsNaN(matrix[k, l]))
+                        dataPoints.Add(new PointxyV(k, l, matrix[k, l], i, j));
                 }
             }
             return dataPoints;
@@ -1563,10 +1563,8 @@ namespace rensavio
             double Cr = 17.67;
             double C3 = 17.67;
 
-            double result = a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateH1(i, j))
+            return a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateH1(i, j))
                 + C3 * CalculateExpoentialFunciton(CalculateH2(j)));
-
-            return result;
         }
 
         /// <summary>
@@ -1580,9 +1578,7 @@ namespace rensavio
             double Cr = 1009.87;
             double C3 = 123.687;
 
-            double result = a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateCoH1(i, j)));
-
-            return result;
+            return a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateCoH1(i, j)));
         }
 
         /// <summary>
@@ -1595,10 +1591,8 @@ namespace rensavio
             double Cr = 21290.000000;
             double C3 = 17490.000000;
 
-            double result = a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateH12(i, j))
+            return a + Cr + C3 - (a + Cr * CalculateExpoentialFunciton(CalculateH12(i, j))
                 + C3 * CalculateExpoentialFunciton(CalculateH22(j)));
-
-            return result;
         }
         /// <summary>
         /// Returns 1 - e^(-3h): 0 at h = 0, about 0.95 at h = 1, and approaching 1 as h grows. The
