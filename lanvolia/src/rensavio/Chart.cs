@@ -272,7 +272,7 @@ namespace rensavio
             {
                 int constant;
                 if (data.GetLength(0) > data.GetLength(1)) constant = size / data.GetLength(0); else constant = size / data.GetLength(1);
-                double[,] threeSigmaC = new double[data.GetLength(0) * constant, data.GetLength(1) * constant];
+                double[,] inflated = new double[data.GetLength(0) * constant, data.GetLength(1) * constant];
                 for (int i = 0; i < data.GetLength(0); i++)
                 {
                     for (int j = 0; j < data.GetLength(1); j++)
@@ -281,12 +281,12 @@ namespace rensavio
                         {
                             for (int n = 0; n < constant; n++)
                             {
-                                threeSigmaC[i * constant + m, j * constant + n] = data[i, j];
+                                inflated[i * constant + m, j * constant + n] = data[i, j];
                             }
                         }
                     }
                 }
-                return threeSigmaC;
+                return inflated;
             }
             else return null;
         }
@@ -393,16 +393,16 @@ namespace rensavio
         /// </summary>
         private static void CreateCumulativeDistribution(double[] y)
         {
-            double[] yCumulative = new double[y.Length];
+            double[] originalCounts = new double[y.Length];
             for (int i = 0; i < y.Length; i++)
             {
-                yCumulative[i] = y[i];
+                originalCounts[i] = y[i];
             }
 
-            y[0] = yCumulative[0];
+            y[0] = originalCounts[0];
             for (int i = 1; i < y.Length; i++)
             {
-                y[i] = y[i - 1] + yCumulative[i];
+                y[i] = y[i - 1] + originalCounts[i];
             }
         }
         /// <summary>

@@ -41,7 +41,7 @@ namespace rensavio
                     }
                 }
                 if (totv > 0)
-                    return (double)(acum / totv);
+                    return acum / totv;
                 else
                     return double.NaN;
             }
@@ -99,7 +99,7 @@ namespace rensavio
                     }
                 }
                 if (totv > 0)
-                    return (double)(acum / totv);
+                    return acum / totv;
                 else
                     return double.NaN;
             }
@@ -134,7 +134,7 @@ namespace rensavio
                     }
                 }
                 if (totv > 0)
-                    return (double)(acum / totv);
+                    return acum / totv;
                 else
                     return double.NaN;
             }
@@ -157,7 +157,7 @@ namespace rensavio
                 {
                     acum = acum + calc[i];
                 }
-                return (double)(acum / calc.Length);
+                return acum / calc.Length;
             }
             else
                 return double.NaN;
@@ -195,9 +195,9 @@ namespace rensavio
         private static double ReturnMedian(double[] array)
         {
             if (array.Length % 2 == 1)
-                return array[(int)(array.Length / 2)];
+                return array[array.Length / 2];
             else
-                return (double)((array[(int)(array.Length / 2) - 1] + array[(int)(array.Length / 2)]) / 2);
+                return (array[array.Length / 2 - 1] + array[array.Length / 2]) / 2;
         }
         /// <summary>
         /// Largest non-NaN cell. A grid with no such cells returns the starting value
@@ -277,7 +277,7 @@ namespace rensavio
                 for (int i = 0; i < calcV.Length; i++)
                 {
                     if (calcV[i] == calcV.Max() && calcV.Max() > 1)
-                        return calc[i % calc.GetLength(0), (int)(i / calc.GetLength(0))];
+                        return calc[i % calc.GetLength(0), i / calc.GetLength(0)];
                 }
             }
             return double.NaN;
@@ -301,13 +301,13 @@ namespace rensavio
                     {
                         if (!double.IsNaN(calc[i, j]))
                         {
-                            acum = acum + System.Math.Pow((double)(calc[i, j] - m), 2);
+                            acum = acum + System.Math.Pow(calc[i, j] - m, 2);
                             totv++;
                         }
                     }
                 }
                 if (totv > 0)
-                    return (double)System.Math.Sqrt((double)(acum / totv));
+                    return System.Math.Sqrt(acum / totv);
                 else
                     return double.NaN;
             }
@@ -327,9 +327,9 @@ namespace rensavio
                 double m = Mean(calc);
                 for (int i = 0; i < calc.Length; i++)
                 {
-                    acum = acum + System.Math.Pow((double)(calc[i] - m), 2);
+                    acum = acum + System.Math.Pow(calc[i] - m, 2);
                 }
-                return (double)System.Math.Sqrt((double)(acum / calc.Length));
+                return System.Math.Sqrt(acum / calc.Length);
             }
             else
                 return double.NaN;
@@ -348,10 +348,10 @@ namespace rensavio
                 {
                     for (int j = 0; j < calc.GetLength(1); j++)
                     {
-                        acum = acum + System.Math.Pow((double)(calc[i, j] - m), 2);
+                        acum = acum + System.Math.Pow(calc[i, j] - m, 2);
                     }
                 }
-                return (double)System.Math.Sqrt((double)(acum / calc.Length));
+                return System.Math.Sqrt(acum / calc.Length);
             }
             else
                 return double.NaN;
@@ -375,12 +375,12 @@ namespace rensavio
                     {
                         if (!double.IsNaN(calc[i, j]))
                         {
-                            acum = acum + System.Math.Pow((double)(calc[i, j] - mean), 3);
+                            acum = acum + System.Math.Pow(calc[i, j] - mean, 3);
                             totv++;
                         }
                     }
                 }
-                return (double)(acum / (totv * Math.Pow((double)std, 3)));
+                return acum / (totv * Math.Pow(std, 3));
             }
             else
                 return double.NaN;
@@ -453,7 +453,7 @@ namespace rensavio
             {
                 double std1 = StdDeviationMean(data1);
                 double std2 = StdDeviationMean(data2);
-                return (double)Covariance(data1, data2) / (std1 * std2);
+                return Covariance(data1, data2) / (std1 * std2);
             }
             else
                 return double.NaN;
@@ -475,10 +475,10 @@ namespace rensavio
                 {
                     for (int j = 0; j < data1.GetLength(1); j++)
                     {
-                        acum = acum + (double)(data1[i, j] - m1) * (data2[i, j] - m2);
+                        acum = acum + (data1[i, j] - m1) * (data2[i, j] - m2);
                     }
                 }
-                return (double)acum / data1.Length;
+                return acum / data1.Length;
             }
             else
                 return double.NaN;
@@ -489,26 +489,26 @@ namespace rensavio
         /// </summary>
         public void LinearRegression(double[,] data1, double[,] data2, out double m, out double c)
         {
-            double num1 = 0, num2 = 0;
-            double den1 = 0, den2 = 0;
+            double sumXY = 0, sumXSquared = 0;
+            double sumX = 0, sumY = 0;
             if ((data1 != null) && (data2 != null) && (data1.Length == data2.Length))
             {
                 for (int i = 0; i < data1.GetLength(0); i++)
                 {
                     for (int j = 0; j < data1.GetLength(1); j++)
                     {
-                        num1 = num1 + data1[i, j] * data2[i, j];
-                        num2 = num2 + Math.Pow(data1[i, j], 2);
-                        den1 = den1 + data1[i, j];
-                        den2 = den2 + data2[i, j];
+                        sumXY = sumXY + data1[i, j] * data2[i, j];
+                        sumXSquared = sumXSquared + Math.Pow(data1[i, j], 2);
+                        sumX = sumX + data1[i, j];
+                        sumY = sumY + data2[i, j];
                     }
                 }
                 // Slope is (sum xy - sum x*sum y/n) / (sum x^2 - (sum x)^2/n), and the intercept
                 // is mean y minus m times mean x. For x = {1,2,3} and y = {2,4,6}: (28 - 6*12/3) /
                 // (14 - 36/3) = 4/2 = 2, and c = 4 - 2*2 = 0. When every x is the same, the
                 // slope's denominator is zero.
-                m = ((num1 - ((den1 * den2) / data1.Length))) / (num2 - (Math.Pow(den1, 2) / data1.Length));
-                c = den2 / data1.Length - m * den1 / data1.Length;
+                m = ((sumXY - ((sumX * sumY) / data1.Length))) / (sumXSquared - (Math.Pow(sumX, 2) / data1.Length));
+                c = sumY / data1.Length - m * sumX / data1.Length;
             }
             else
             {
@@ -526,7 +526,7 @@ namespace rensavio
             {
                 double std1 = StdDeviationMean(data1);
                 double std2 = StdDeviationMean(data2);
-                return (double)CovarianceFunction(data1, data2, tolerance) / (std1 * std2);
+                return CovarianceFunction(data1, data2, tolerance) / (std1 * std2);
             }
             else
                 return double.NaN;
@@ -662,7 +662,7 @@ namespace rensavio
                     }
                 }
                 if (cont > 0)
-                    return (double)acum / (2 * cont);
+                    return acum / (2 * cont);
                 else
                     return double.NaN;
             }
