@@ -112,13 +112,13 @@ namespace rensavio
         /// <summary>
         /// Titles the left pane text and adds the bars "Frequency".
         /// </summary>
-        private void FormatHistogramLeft(string text, double[] x, double[] cy)
+        private void FormatHistogramLeft(string text, double[] x, double[] y)
         {
             GraphPane pane = zedGraphControl1.GraphPane;
             pane.Title.Text = text;
             pane.XAxis.Title.Text = "Value";
             pane.YAxis.Title.Text = "Frequency";
-            pane.AddBar("Frequency", x, cy, Color.SteelBlue);
+            pane.AddBar("Frequency", x, y, Color.SteelBlue);
             zedGraphControl1.AxisChange();
         }
 
@@ -138,13 +138,13 @@ namespace rensavio
         /// <summary>
         /// As FormatHistogramLeft, on the right pane.
         /// </summary>
-        private void FormatHistogramRight(string text, double[] x, double[] cy)
+        private void FormatHistogramRight(string text, double[] x, double[] y)
         {
             GraphPane pane = zedGraphControl2.GraphPane;
             pane.Title.Text = text;
             pane.XAxis.Title.Text = "Value";
             pane.YAxis.Title.Text = "Frequency";
-            pane.AddBar("Frequency", x, cy, Color.SteelBlue);
+            pane.AddBar("Frequency", x, y, Color.SteelBlue);
             zedGraphControl2.AxisChange();
         }
 

@@ -82,20 +82,20 @@ namespace rensavio
         }
 
         /// <summary>
-        /// Binds dataGridView to a DataTable of the table: table row i is grid row i, cell (i, j)
-        /// holds table[i, j] as a double, and column j is named j.
+        /// Binds dataGridView to a DataTable of the grid: table row i is grid row i, cell (i, j)
+        /// holds grid[i, j] as a double, and column j is named j.
         /// </summary>
-        private void CreateTable(double[,] dataTable)
+        private void CreateTable(double[,] grid)
         {
             DataTable table = new DataTable();
-            int columns = dataTable.GetLength(1);
+            int columns = grid.GetLength(1);
             for (int j = 0; j < columns; j++)
                 table.Columns.Add(j.ToString(), typeof(double));
-            for (int i = 0; i < dataTable.GetLength(0); i++)
+            for (int i = 0; i < grid.GetLength(0); i++)
             {
                 object[] row = new object[columns];
                 for (int j = 0; j < columns; j++)
-                    row[j] = dataTable[i, j];
+                    row[j] = grid[i, j];
                 table.Rows.Add(row);
             }
             // Bound as a DataTable: a 400 × 500 grid fills in about a second under Mono, where
