@@ -14,7 +14,7 @@ using Chart = rensavio.Chart;
 
 namespace Calrato.Tests
 {
-    public class ChartWindowTests1
+    public partial class ChartWindowTests
     {
         /// <summary>
         /// A sheet as the main window's GetTable reads a tab: [column, row].

@@ -13,18 +13,8 @@ using Chart = rensavio.Chart;
 
 namespace Calrato.Tests
 {
-    public class ChartWindowTests2
+    public partial class ChartWindowTests
     {
-        static double[] Xs(CurveItem curve)
-        {
-            return Enumerable.Range(0, curve.Points.Count).Select(i => curve.Points[i].X).ToArray();
-        }
-
-        static double[] Ys(CurveItem curve)
-        {
-            return Enumerable.Range(0, curve.Points.Count).Select(i => curve.Points[i].Y).ToArray();
-        }
-
         [Fact]
         public void CompareVariogramsDrawsTheThreeLagCurvesWithTheCorrelogramOnTheSecondAxis()
         {
