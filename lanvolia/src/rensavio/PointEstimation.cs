@@ -1227,7 +1227,7 @@ namespace rensavio
             Parallel.For(0, vectorData.Count, i =>
             {
                 for (int j = 0; j < vectorData.Count; j++)
-                    coefficients[i, j] = CalculateVariance(vectorData[i].i - vectorData[j].i, vectorData[i].j - vectorData[j].j); ;
+                    coefficients[i, j] = CalculateVariance(vectorData[i].i - vectorData[j].i, vectorData[i].j - vectorData[j].j);
             });
 
             for (int i = 0; i < coefficients.GetLength(0) - 1; i++)
@@ -1387,7 +1387,7 @@ namespace rensavio
             Parallel.For(0, vectorData.Count, i =>
             {
                 for (int j = 0; j < vectorData.Count; j++)
-                    coefficients[i, j] = CalculateVariance(vectorData[i].i - vectorData[j].i, vectorData[i].j - vectorData[j].j); ;
+                    coefficients[i, j] = CalculateVariance(vectorData[i].i - vectorData[j].i, vectorData[i].j - vectorData[j].j);
             });
 
             for (int i = 0; i < coefficients.GetLength(0); i++)
